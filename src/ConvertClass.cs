@@ -22,6 +22,7 @@ namespace DownloadConvert
         public static string ConvertStr(string ZHLX, string In_Address)
         {
             string Out_Address = "";
+            In_Address = In_Address.Trim();
             int Link_jcd = In_Address.Trim().ToLower().IndexOf("://") + 2;
             string TempStr = In_Address.ToLower();
             if (TempStr.StartsWith("thunder://") == true)
@@ -85,6 +86,7 @@ namespace DownloadConvert
             {
                 byte[] bt_temp = new byte[0];
                 int end_jcd = In_Address.Trim().IndexOf("&");
+                if (end_jcd < 0) end_jcd = In_Address.Length;
                 bt_temp = Convert.FromBase64String(In_Address.Trim().Substring(Link_jcd + 1, end_jcd - "flashget://".Length));
                 string temp_str = Encoding.Default.GetString(bt_temp);
                 // The address sits between the first "]" and the last "[", so the [FLASHGET]

@@ -29,6 +29,8 @@ namespace DownloadConvert.Tests
         [InlineData(Flashget, "迅雷地址", Thunder)]
         [InlineData(Flashget, "旋风地址", Qqdl)]
         [InlineData(Flashget, "快车地址", Flashget)]
+        [InlineData("\r\n " + Thunder, "普通HTTP", Plain)]
+        [InlineData("flashget://W0ZMQVNIR0VUXWh0dHA6Ly9leGFtcGxlLmNvbS9hLnppcFtGTEFTSEdFVF0=", "普通HTTP", Plain)]
         public void ConvertsEachFormToEachType(string input, string type, string expected)
         {
             Assert.Equal(expected, ConvertClass.ConvertStr(type, input));
