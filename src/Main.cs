@@ -30,23 +30,30 @@ namespace DownloadConvert
         /// <param name="e"></param>
         private void btn_Convert_Click(object sender, EventArgs e)
         {
-            if (text_Input_Address.Text.Trim().ToLower().StartsWith("http://") == true)
+            try
             {
-                text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
+                if (text_Input_Address.Text.Trim().ToLower().StartsWith("http://") == true)
+                {
+                    text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
+                }
+                else if (text_Input_Address.Text.Trim().ToLower().StartsWith("thunder://") == true)
+                {
+                    text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
+                }
+                else if (text_Input_Address.Text.Trim().ToLower().StartsWith("qqdl://") == true)
+                {
+                    text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
+                }
+                else if (text_Input_Address.Text.Trim().ToLower().StartsWith("flashget://") == true)
+                {
+                    text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
+                }
+                else 
+                {
+                    MessageBox.Show("输入的下载地址有错误！", "友情提示！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
-            else if (text_Input_Address.Text.Trim().ToLower().StartsWith("thunder://") == true)
-            {
-                text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
-            }
-            else if (text_Input_Address.Text.Trim().ToLower().StartsWith("qqdl://") == true)
-            {
-                text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
-            }
-            else if (text_Input_Address.Text.Trim().ToLower().StartsWith("flashget://") == true)
-            {
-                text_Output_Address.Text = ConvertClass.ConvertStr(cbo_ZHLX.Text, text_Input_Address.Text);
-            }
-            else 
+            catch (FormatException)
             {
                 MessageBox.Show("输入的下载地址有错误！", "友情提示！", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
