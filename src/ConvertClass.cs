@@ -27,8 +27,7 @@ namespace DownloadConvert
             string TempStr = In_Address.ToLower();
             if (TempStr.StartsWith("thunder://") == true)
             {
-                byte[] bt_temp = new byte[0];
-                bt_temp = Convert.FromBase64String(In_Address.Substring(Link_jcd + 1));
+                byte[] bt_temp = Convert.FromBase64String(In_Address.Substring(Link_jcd + 1));
                 string temp_str = Encoding.Default.GetString(bt_temp);
                // Thunder payloads wrap the address as "AA" + address + "ZZ". Dropping the first 2
                // and the last 2 characters recovers the address, so a payload shorter than 4
@@ -59,8 +58,7 @@ namespace DownloadConvert
             }
             else if (TempStr.StartsWith("qqdl://") == true)
             {
-                byte[] bt_temp = new byte[0];
-                bt_temp = Convert.FromBase64String(In_Address.Substring(Link_jcd + 1));
+                byte[] bt_temp = Convert.FromBase64String(In_Address.Substring(Link_jcd + 1));
                 string temp_address = Encoding.Default.GetString(bt_temp);
                 switch (ZHLX)
                 {
@@ -84,10 +82,9 @@ namespace DownloadConvert
             }
             else if (TempStr.StartsWith("flashget://") == true)
             {
-                byte[] bt_temp = new byte[0];
                 int end_jcd = In_Address.Trim().IndexOf("&");
                 if (end_jcd < 0) end_jcd = In_Address.Length;
-                bt_temp = Convert.FromBase64String(In_Address.Trim().Substring(Link_jcd + 1, end_jcd - "flashget://".Length));
+                byte[] bt_temp = Convert.FromBase64String(In_Address.Trim().Substring(Link_jcd + 1, end_jcd - "flashget://".Length));
                 string temp_str = Encoding.Default.GetString(bt_temp);
                 // The address sits between the first "]" and the last "[", so the [FLASHGET]
                 // markers on both sides are removed even if the address itself contains brackets.
