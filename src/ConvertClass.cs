@@ -23,7 +23,7 @@ namespace DownloadConvert
         {
             string Out_Address = "";
             In_Address = In_Address.Trim();
-            int Link_jcd = In_Address.Trim().ToLower().IndexOf("://") + 2;
+            int Link_jcd = In_Address.ToLower().IndexOf("://") + 2;
             string TempStr = In_Address.ToLower();
             if (TempStr.StartsWith("thunder://") == true)
             {
@@ -82,9 +82,9 @@ namespace DownloadConvert
             }
             else if (TempStr.StartsWith("flashget://") == true)
             {
-                int end_jcd = In_Address.Trim().IndexOf("&");
+                int end_jcd = In_Address.IndexOf("&");
                 if (end_jcd < 0) end_jcd = In_Address.Length;
-                byte[] bt_temp = Convert.FromBase64String(In_Address.Trim().Substring(Link_jcd + 1, end_jcd - "flashget://".Length));
+                byte[] bt_temp = Convert.FromBase64String(In_Address.Substring(Link_jcd + 1, end_jcd - "flashget://".Length));
                 string temp_str = Encoding.Default.GetString(bt_temp);
                 // The address sits between the first "]" and the last "[", so the [FLASHGET]
                 // markers on both sides are removed even if the address itself contains brackets.
